@@ -1,0 +1,10 @@
+namespace DevComponents.DotNetBar.Metro.ColorTables
+{
+    public class MetroToolbarColorTable
+    {
+        /// <summary>
+        /// A single style covers the whole toolbar background.
+        /// </summary>
+        public ElementStyle BackgroundStyle;
+    }
+}
