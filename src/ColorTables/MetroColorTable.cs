@@ -1,0 +1,6 @@
+namespace DevComponents.DotNetBar.Metro.ColorTables
+{
+    public class MetroColorTable
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DevComponents.DotNetBar
+{
+    public class ItemPaintArgs
+    {
+    }
+}
